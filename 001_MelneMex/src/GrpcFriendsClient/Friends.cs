@@ -7,6 +7,600 @@ using System;
 namespace GrpcFriendsClient
 {
     /// <summary>
+    /// Holder for the reflection information of Protos/friends.proto. MessageTypes lists the
+    /// messages in the order in which the file declares them.
+    /// </summary>
+    public static class FriendsReflection
+    {
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)] public static Google.Protobuf.Reflection.FileDescriptor Descriptor { get { return descriptor; } }
+        private static Google.Protobuf.Reflection.FileDescriptor descriptor;
+
+        static FriendsReflection()
+        {
+            byte[] descriptorData = System.Convert.FromBase64String(
+                string.Concat(
+                    "ChRQcm90b3MvZnJpZW5kcy5wcm90bxIHZnJpZW5kcyI0ChNBY2NlcHRJbnZp",
+                    "dGVSZXF1ZXN0Eg0KBXRva2VuGAEgASgJEg4KBmZyaWVuZBgCIAEoCSIhCg5J",
+                    "bnZpdGVSZXNwb25zZRIPCgdtZXNzYWdlGAEgASgJIiIKEUdldEZyaWVuZHNS",
+                    "ZXF1ZXN0Eg0KBXRva2VuGAEgASgJIiIKEUdldEludml0ZXNSZXF1ZXN0Eg0K",
+                    "BXRva2VuGAEgASgJIjQKE1JlamVjdEludml0ZVJlcXVlc3QSDQoFdG9rZW4Y",
+                    "ASABKAkSDgoGZnJpZW5kGAIgASgJIjQKE0ludml0ZUZyaWVuZFJlcXVlc3QS",
+                    "DQoFdG9rZW4YASABKAkSDgoGZnJpZW5kGAIgASgJIiUKEkdldEZyaWVuZHNS",
+                    "ZXNwb25zZRIPCgdmcmllbmRzGAEgAygJIiUKEkdldEludml0ZXNSZXNwb25z",
+                    "ZRIPCgdpbnZpdGVzGAEgAygJMlwKE0FjY2VwdEludml0ZVNlcnZpY2USRQoM",
+                    "QWNjZXB0SW52aXRlEhwuZnJpZW5kcy5BY2NlcHRJbnZpdGVSZXF1ZXN0Ghcu",
+                    "ZnJpZW5kcy5JbnZpdGVSZXNwb25zZTJcChNSZWplY3RJbnZpdGVTZXJ2aWNl",
+                    "EkUKDFJlamVjdEludml0ZRIcLmZyaWVuZHMuUmVqZWN0SW52aXRlUmVxdWVz",
+                    "dBoXLmZyaWVuZHMuSW52aXRlUmVzcG9uc2UyXAoTSW52aXRlRnJpZW5kU2Vy",
+                    "dmljZRJFCgxJbnZpdGVGcmllbmQSHC5mcmllbmRzLkludml0ZUZyaWVuZFJl",
+                    "cXVlc3QaFy5mcmllbmRzLkludml0ZVJlc3BvbnNlMloKEUdldEZyaWVuZHNT",
+                    "ZXJ2aWNlEkUKCkdldEZyaWVuZHMSGi5mcmllbmRzLkdldEZyaWVuZHNSZXF1",
+                    "ZXN0GhsuZnJpZW5kcy5HZXRGcmllbmRzUmVzcG9uc2UyWgoRR2V0SW52aXRl",
+                    "c1NlcnZpY2USRQoKR2V0SW52aXRlcxIaLmZyaWVuZHMuR2V0SW52aXRlc1Jl",
+                    "cXVlc3QaGy5mcmllbmRzLkdldEludml0ZXNSZXNwb25zZUIUqgIRR3JwY0Zy",
+                    "aWVuZHNDbGllbnRiBnByb3RvMw=="));
+            descriptor = Google.Protobuf.Reflection.FileDescriptor.FromGeneratedCode(descriptorData,
+                new Google.Protobuf.Reflection.FileDescriptor[] { },
+                new Google.Protobuf.Reflection.GeneratedClrTypeInfo(null, null, new Google.Protobuf.Reflection.GeneratedClrTypeInfo[] {
+                    new Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(AcceptInviteRequest), AcceptInviteRequest.Parser, new[]{ "Token", "Friend" }, null, null, null, null),
+                    new Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(InviteResponse), InviteResponse.Parser, new[]{ "Message" }, null, null, null, null),
+                    new Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(GetFriendsRequest), GetFriendsRequest.Parser, new[]{ "Token" }, null, null, null, null),
+                    new Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(GetInvitesRequest), GetInvitesRequest.Parser, new[]{ "Token" }, null, null, null, null),
+                    new Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(RejectInviteRequest), RejectInviteRequest.Parser, new[]{ "Token", "Friend" }, null, null, null, null),
+                    new Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(InviteFriendRequest), InviteFriendRequest.Parser, new[]{ "Token", "Friend" }, null, null, null, null),
+                    new Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(GetFriendsResponse), GetFriendsResponse.Parser, new[]{ "Friends" }, null, null, null, null),
+                    new Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(GetInvitesResponse), GetInvitesResponse.Parser, new[]{ "Invites" }, null, null, null, null)
+                }));
+        }
+    }
+
+    /// <summary>
+    /// Request carrying a session token and the name of the friend whose invitation is accepted.
+    /// </summary>
+    public sealed class AcceptInviteRequest : IMessage<AcceptInviteRequest>, IBufferMessage
+    {
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)] public static Google.Protobuf.MessageParser<AcceptInviteRequest> Parser { get { return _parser; } }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)] public static Google.Protobuf.Reflection.MessageDescriptor Descriptor { get { return global::GrpcFriendsClient.FriendsReflection.Descriptor.MessageTypes[0]; } }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)] Google.Protobuf.Reflection.MessageDescriptor Google.Protobuf.IMessage.Descriptor { get { return Descriptor; } }
+
+        private Google.Protobuf.UnknownFieldSet _unknownFields;
+        public const int TokenFieldNumber = 1;
+
+        private string token_ = "";
+
+        public const int FriendFieldNumber = 2;
+        private string friend_ = "";
+        
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public AcceptInviteRequest() { }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public AcceptInviteRequest(AcceptInviteRequest other) : this()
+        {
+            token_ = other.token_;
+            friend_ = other.friend_;
+            _unknownFields = Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public AcceptInviteRequest Clone() { return new AcceptInviteRequest(this); }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string Token
+        {
+            get { return token_; }
+            set { token_ = Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value"); }
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string Friend
+        {
+            get { return friend_; }
+            set { friend_ = Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value"); }
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override bool Equals(object other) { return Equals(other as AcceptInviteRequest); }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public bool Equals(AcceptInviteRequest other)
+        {
+            if (ReferenceEquals(other, null)) { return false; }
+            if (ReferenceEquals(other, this)) { return true; }
+            if (Token != other.Token) return false;
+            if (Friend != other.Friend) return false;
+            return Equals(_unknownFields, other._unknownFields);
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override int GetHashCode()
+        {
+            int hash = 1;
+            if (Token.Length != 0) hash ^= Token.GetHashCode();
+            if (Friend.Length != 0) hash ^= Friend.GetHashCode();
+            if (_unknownFields != null)
+            {
+                hash ^= _unknownFields.GetHashCode();
+            }
+            return hash;
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override string ToString()
+        {
+            return Google.Protobuf.JsonFormatter.ToDiagnosticString(this);
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void WriteTo(Google.Protobuf.CodedOutputStream output)
+        {
+            output.WriteRawMessage(this);
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        void Google.Protobuf.IBufferMessage.InternalWriteTo(ref Google.Protobuf.WriteContext output)
+        {
+            if (Token.Length != 0)
+            {
+                output.WriteRawTag(10);
+                output.WriteString(Token);
+            }
+            if (Friend.Length != 0)
+            {
+                output.WriteRawTag(18);
+                output.WriteString(Friend);
+            }
+            if (_unknownFields != null)
+            {
+                _unknownFields.WriteTo(ref output);
+            }
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public int CalculateSize()
+        {
+            int size = 0;
+            if (Token.Length != 0)
+            {
+                size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Token);
+            }
+            if (Friend.Length != 0)
+            {
+                size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Friend);
+            }
+            if (_unknownFields != null)
+            {
+                size += _unknownFields.CalculateSize();
+            }
+            return size;
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void MergeFrom(AcceptInviteRequest other)
+        {
+            if (other == null)
+            {
+                return;
+            }
+            if (other.Token.Length != 0)
+            {
+                Token = other.Token;
+            }
+            if (other.Friend.Length != 0)
+            {
+                Friend = other.Friend;
+            }
+            _unknownFields = Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void MergeFrom(Google.Protobuf.CodedInputStream input)
+        {
+            input.ReadRawMessage(this);
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        void Google.Protobuf.IBufferMessage.InternalMergeFrom(ref Google.Protobuf.ParseContext input)
+        {
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
+            {
+                switch (tag)
+                {
+                    default:
+                        _unknownFields = Google.Protobuf.UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                        break;
+                    case 10:
+                        {
+                            Token = input.ReadString();
+                            break;
+                        }
+                    case 18:
+                        {
+                            Friend = input.ReadString();
+                            break;
+                        }
+                }
+            }
+        }
+
+        private static readonly Google.Protobuf.MessageParser<AcceptInviteRequest> _parser = new Google.Protobuf.MessageParser<AcceptInviteRequest>(() => new AcceptInviteRequest());
+    }
+
+    /// <summary>
+    /// The server's answer to an invitation sent, accepted or rejected.
+    /// </summary>
+    public sealed class InviteResponse : IMessage<InviteResponse>, IBufferMessage
+    {
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)] public static Google.Protobuf.MessageParser<InviteResponse> Parser { get { return _parser; } }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)] public static Google.Protobuf.Reflection.MessageDescriptor Descriptor { get { return global::GrpcFriendsClient.FriendsReflection.Descriptor.MessageTypes[1]; } }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)] Google.Protobuf.Reflection.MessageDescriptor Google.Protobuf.IMessage.Descriptor { get { return Descriptor; } }
+
+        private Google.Protobuf.UnknownFieldSet _unknownFields;
+        public const int MessageFieldNumber = 1;
+
+        private string message_ = "";
+        
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public InviteResponse() { }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public InviteResponse(InviteResponse other) : this()
+        {
+            message_ = other.message_;
+            _unknownFields = Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public InviteResponse Clone() { return new InviteResponse(this); }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string Message
+        {
+            get { return message_; }
+            set { message_ = Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value"); }
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override bool Equals(object other) { return Equals(other as InviteResponse); }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public bool Equals(InviteResponse other)
+        {
+            if (ReferenceEquals(other, null)) { return false; }
+            if (ReferenceEquals(other, this)) { return true; }
+            if (Message != other.Message) return false;
+            return Equals(_unknownFields, other._unknownFields);
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override int GetHashCode()
+        {
+            int hash = 1;
+            if (Message.Length != 0) hash ^= Message.GetHashCode();
+            if (_unknownFields != null)
+            {
+                hash ^= _unknownFields.GetHashCode();
+            }
+            return hash;
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override string ToString()
+        {
+            return Google.Protobuf.JsonFormatter.ToDiagnosticString(this);
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void WriteTo(Google.Protobuf.CodedOutputStream output)
+        {
+            output.WriteRawMessage(this);
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        void Google.Protobuf.IBufferMessage.InternalWriteTo(ref Google.Protobuf.WriteContext output)
+        {
+            if (Message.Length != 0)
+            {
+                output.WriteRawTag(10);
+                output.WriteString(Message);
+            }
+            if (_unknownFields != null)
+            {
+                _unknownFields.WriteTo(ref output);
+            }
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public int CalculateSize()
+        {
+            int size = 0;
+            if (Message.Length != 0)
+            {
+                size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Message);
+            }
+            if (_unknownFields != null)
+            {
+                size += _unknownFields.CalculateSize();
+            }
+            return size;
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void MergeFrom(InviteResponse other)
+        {
+            if (other == null)
+            {
+                return;
+            }
+            if (other.Message.Length != 0)
+            {
+                Message = other.Message;
+            }
+            _unknownFields = Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void MergeFrom(Google.Protobuf.CodedInputStream input)
+        {
+            input.ReadRawMessage(this);
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        void Google.Protobuf.IBufferMessage.InternalMergeFrom(ref Google.Protobuf.ParseContext input)
+        {
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
+            {
+                switch (tag)
+                {
+                    default:
+                        _unknownFields = Google.Protobuf.UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                        break;
+                    case 10:
+                        {
+                            Message = input.ReadString();
+                            break;
+                        }
+                }
+            }
+        }
+
+        private static readonly Google.Protobuf.MessageParser<InviteResponse> _parser = new Google.Protobuf.MessageParser<InviteResponse>(() => new InviteResponse());
+    }
+
+    /// <summary>
+    /// Request for the friends of the session token's user.
+    /// </summary>
+    public sealed class GetFriendsRequest : IMessage<GetFriendsRequest>, IBufferMessage
+    {
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)] public static Google.Protobuf.MessageParser<GetFriendsRequest> Parser { get { return _parser; } }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)] public static Google.Protobuf.Reflection.MessageDescriptor Descriptor { get { return global::GrpcFriendsClient.FriendsReflection.Descriptor.MessageTypes[2]; } }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)] Google.Protobuf.Reflection.MessageDescriptor Google.Protobuf.IMessage.Descriptor { get { return Descriptor; } }
+
+        private Google.Protobuf.UnknownFieldSet _unknownFields;
+        public const int TokenFieldNumber = 1;
+
+        private string token_ = "";
+        
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public GetFriendsRequest() { }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public GetFriendsRequest(GetFriendsRequest other) : this()
+        {
+            token_ = other.token_;
+            _unknownFields = Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public GetFriendsRequest Clone() { return new GetFriendsRequest(this); }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string Token
+        {
+            get { return token_; }
+            set { token_ = Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value"); }
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override bool Equals(object other) { return Equals(other as GetFriendsRequest); }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public bool Equals(GetFriendsRequest other)
+        {
+            if (ReferenceEquals(other, null)) { return false; }
+            if (ReferenceEquals(other, this)) { return true; }
+            if (Token != other.Token) return false;
+            return Equals(_unknownFields, other._unknownFields);
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override int GetHashCode()
+        {
+            int hash = 1;
+            if (Token.Length != 0) hash ^= Token.GetHashCode();
+            if (_unknownFields != null)
+            {
+                hash ^= _unknownFields.GetHashCode();
+            }
+            return hash;
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override string ToString()
+        {
+            return Google.Protobuf.JsonFormatter.ToDiagnosticString(this);
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void WriteTo(Google.Protobuf.CodedOutputStream output)
+        {
+            output.WriteRawMessage(this);
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        void Google.Protobuf.IBufferMessage.InternalWriteTo(ref Google.Protobuf.WriteContext output)
+        {
+            if (Token.Length != 0)
+            {
+                output.WriteRawTag(10);
+                output.WriteString(Token);
+            }
+            if (_unknownFields != null)
+            {
+                _unknownFields.WriteTo(ref output);
+            }
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public int CalculateSize()
+        {
+            int size = 0;
+            if (Token.Length != 0)
+            {
+                size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Token);
+            }
+            if (_unknownFields != null)
+            {
+                size += _unknownFields.CalculateSize();
+            }
+            return size;
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void MergeFrom(GetFriendsRequest other)
+        {
+            if (other == null)
+            {
+                return;
+            }
+            if (other.Token.Length != 0)
+            {
+                Token = other.Token;
+            }
+            _unknownFields = Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void MergeFrom(Google.Protobuf.CodedInputStream input)
+        {
+            input.ReadRawMessage(this);
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        void Google.Protobuf.IBufferMessage.InternalMergeFrom(ref Google.Protobuf.ParseContext input)
+        {
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
+            {
+                switch (tag)
+                {
+                    default:
+                        _unknownFields = Google.Protobuf.UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                        break;
+                    case 10:
+                        {
+                            Token = input.ReadString();
+                            break;
+                        }
+                }
+            }
+        }
+
+        private static readonly Google.Protobuf.MessageParser<GetFriendsRequest> _parser = new Google.Protobuf.MessageParser<GetFriendsRequest>(() => new GetFriendsRequest());
+    }
+
+    /// <summary>
+    /// Request for the invitations sent to the session token's user.
+    /// </summary>
+    public sealed class GetInvitesRequest : IMessage<GetInvitesRequest>, IBufferMessage
+    {
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)] public static Google.Protobuf.MessageParser<GetInvitesRequest> Parser { get { return _parser; } }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)] public static Google.Protobuf.Reflection.MessageDescriptor Descriptor { get { return global::GrpcFriendsClient.FriendsReflection.Descriptor.MessageTypes[3]; } }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)] Google.Protobuf.Reflection.MessageDescriptor Google.Protobuf.IMessage.Descriptor { get { return Descriptor; } }
+
+        private Google.Protobuf.UnknownFieldSet _unknownFields;
+        public const int TokenFieldNumber = 1;
+
+        private string token_ = "";
+        
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public GetInvitesRequest() { }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public GetInvitesRequest(GetInvitesRequest other) : this()
+        {
+            token_ = other.token_;
+            _unknownFields = Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public GetInvitesRequest Clone() { return new GetInvitesRequest(this); }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string Token
+        {
+            get { return token_; }
+            set { token_ = Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value"); }
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override bool Equals(object other) { return Equals(other as GetInvitesRequest); }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public bool Equals(GetInvitesRequest other)
+        {
+            if (ReferenceEquals(other, null)) { return false; }
+            if (ReferenceEquals(other, this)) { return true; }
+            if (Token != other.Token) return false;
+            return Equals(_unknownFields, other._unknownFields);
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override int GetHashCode()
+        {
+            int hash = 1;
+            if (Token.Length != 0) hash ^= Token.GetHashCode();
+            if (_unknownFields != null)
+            {
+                hash ^= _unknownFields.GetHashCode();
+            }
+            return hash;
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override string ToString()
+        {
+            return Google.Protobuf.JsonFormatter.ToDiagnosticString(this);
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void WriteTo(Google.Protobuf.CodedOutputStream output)
+        {
+            output.WriteRawMessage(this);
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        void Google.Protobuf.IBufferMessage.InternalWriteTo(ref Google.Protobuf.WriteContext output)
+        {
+            if (Token.Length != 0)
+            {
+                output.WriteRawTag(10);
+                output.WriteString(Token);
+            }
+            if (_unknownFields != null)
+            {
+                _unknownFields.WriteTo(ref output);
+            }
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public int CalculateSize()
+        {
+            int size = 0;
+            if (Token.Length != 0)
+            {
+                size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Token);
+            }
+            if (_unknownFields != null)
+            {
+                size += _unknownFields.CalculateSize();
+            }
+            return size;
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void MergeFrom(GetInvitesRequest other)
+        {
+            if (other == null)
+            {
+                return;
+            }
+            if (other.Token.Length != 0)
+            {
+                Token = other.Token;
+            }
+            _unknownFields = Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void MergeFrom(Google.Protobuf.CodedInputStream input)
+        {
+            input.ReadRawMessage(this);
+        }
+        [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        void Google.Protobuf.IBufferMessage.InternalMergeFrom(ref Google.Protobuf.ParseContext input)
+        {
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
+            {
+                switch (tag)
+                {
+                    default:
+                        _unknownFields = Google.Protobuf.UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                        break;
+                    case 10:
+                        {
+                            Token = input.ReadString();
+                            break;
+                        }
+                }
+            }
+        }
+
+        private static readonly Google.Protobuf.MessageParser<GetInvitesRequest> _parser = new Google.Protobuf.MessageParser<GetInvitesRequest>(() => new GetInvitesRequest());
+    }
+
+    /// <summary>
     /// Request carrying a session token and the name of the friend whose invitation is rejected.
     /// Token is field 1 and Friend is field 2, both strings.
     /// </summary>

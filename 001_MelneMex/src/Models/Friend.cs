@@ -1,0 +1,7 @@
+namespace MelneMex.Models
+{
+    public class Friend
+    {
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MelneMex.ViewModels
+{
+    public class AboutViewModel
+    {
+        public string Title { get; } = "Mapa";
+    }
+}
