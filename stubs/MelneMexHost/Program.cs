@@ -156,8 +156,8 @@ namespace MelneMexHost
             }
             else
             {
-                var shell = (IShellController)Application.Current.MainPage;
-                shell.OnFlyoutItemSelected(Flyout().First(f => f.Text == text).Element);
+                var flyoutItem = Flyout().First(f => f.Text == text).Element;
+                ((IShellController)Application.Current.MainPage).OnFlyoutItemSelected(flyoutItem);
             }
         }
 

@@ -2,7 +2,7 @@
 // users, tokens, invitations and friends kept in memory. Friends' positions stand for what their
 // phones report and come from the text file given by --positions, one "login latitude longitude"
 // a line, read anew on each call.
-// Start: dotnet run --project stubs/MelneMexServer -- --urls http://127.0.0.1:5000 --positions FILE
+// Start: dotnet run --project stubs/MelneMexServer -- --urls http://127.0.0.1:5000 --positions /path/to/FILE
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -92,14 +92,15 @@ namespace MelneMex.Tests
         {
             using var phone = new Phone(server);
             string inviter = server.NewLogin(), invited = server.NewLogin();
-            File.WriteAllText(server.PositionsFile, $"{inviter} 52.25 21.5\nnieznajomy 1 1\n");
+            File.WriteAllText(server.PositionsFile, $"{invited} 52.25 21.5\nnieznajomy 1 1\n");
             MakeFriends(phone, inviter, invited);
-            phone.Do("press Mapa");
-            Assert.Contains($"pin: {inviter} 52.25 21.5", phone.ShowUntil("pin:"));
-            File.WriteAllText(server.PositionsFile, $"{inviter} 50.5 19.25\n");
-            var screen = phone.ShowUntil("pin: " + inviter + " 50.5");
+            phone.Do("press Wyloguj");
+            phone.LogIn(inviter);
+            Assert.Contains($"pin: {invited} 52.25 21.5", phone.ShowUntil("pin:"));
+            File.WriteAllText(server.PositionsFile, $"{invited} 50.5 19.25\n");
+            var screen = phone.ShowUntil("pin: " + invited + " 50.5");
             Assert.Single(Regex.Matches(screen, "pin:"));
-            Assert.Contains($"pin: {inviter} 50.5 19.25", screen);
+            Assert.Contains($"pin: {invited} 50.5 19.25", screen);
         }
 
         [Fact]
