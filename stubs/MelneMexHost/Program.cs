@@ -6,7 +6,6 @@
 //   type <EntryName> <text> | press <text> | tap <text> | refresh | show
 // Start: dotnet run --project stubs/MelneMexHost -- http://127.0.0.1:5000 (the server's address)
 using System;
-using System.Collections;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
