@@ -127,9 +127,8 @@ namespace MelneMex.Tests
             phone.Register(user);
             phone.Register(friend);
             phone.LogIn(user);
-            var screen = phone.Invite(friend);
-            Assert.StartsWith($"== FriendsPage", phone.Do("press Dodaj", "type NameEntry " + user, "press Anuluj"));
-            Assert.Contains($"alert: Wysłano: Wysłano zaproszenie do {friend}. [OK]\n== FriendsPage", screen);
+            Assert.Contains($"alert: Wysłano: Wysłano zaproszenie do {friend}. [OK]\n== FriendsPage", phone.Invite(friend));
+            Assert.StartsWith("== FriendsPage", phone.Do("press Dodaj", "type NameEntry " + user, "press Anuluj"));
             Assert.Contains("alert: Wysłano: Nie ma użytkownika nikt.", phone.Invite("nikt"));
             phone.Do("press Wyloguj");
             phone.LogIn(friend);

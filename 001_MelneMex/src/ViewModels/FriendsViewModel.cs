@@ -1,6 +1,4 @@
-using System;
 using System.Collections.ObjectModel;
-using System.Threading.Tasks;
 using GrpcFriendsClient;
 using MelneMex.Models;
 using MelneMex.Services;
@@ -17,35 +15,10 @@ namespace MelneMex.ViewModels
 
         public FriendsViewModel()
         {
-            LoadItemsCommand = new Command(async () => await ExecuteLoadItemsCommand());
+            LoadItemsCommand = new Command(async () => await LoadAsync(Items, async () =>
+                (await new GetFriendsService.GetFriendsServiceClient(GrpcService.channel).GetFriendsAsync(new GetFriendsRequest { Token = TokenStore.token })).Friends,
+                name => new Friend { Name = name }));
             AddItemCommand = new Command(async () => await Shell.Current.GoToAsync(nameof(NewFriendPage)));
-        }
-
-        async Task ExecuteLoadItemsCommand()
-        {
-            // A failed call keeps the list as it was; the next refresh tries again.
-            try
-            {
-                var client = new GetFriendsService.GetFriendsServiceClient(GrpcService.channel);
-                var response = await client.GetFriendsAsync(new GetFriendsRequest { Token = TokenStore.token });
-                Items.Clear();
-                foreach (var name in response.Friends)
-                {
-                    Items.Add(new Friend { Name = name });
-                }
-            }
-            catch (Exception)
-            {
-            }
-            finally
-            {
-                IsBusy = false;
-            }
-        }
-
-        public void OnAppearing()
-        {
-            IsBusy = true;
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.ObjectModel;
-using System.Threading.Tasks;
 using GrpcFriendsClient;
 using MelneMex.Models;
 using MelneMex.Services;
@@ -17,35 +16,10 @@ namespace MelneMex.ViewModels
 
         public InvitesViewModel()
         {
-            LoadInvitesCommand = new Command(async () => await ExecuteLoadInvitesCommand());
+            LoadInvitesCommand = new Command(async () => await LoadAsync(Invites, async () =>
+                (await new GetInvitesService.GetInvitesServiceClient(GrpcService.channel).GetInvitesAsync(new GetInvitesRequest { Token = TokenStore.token })).Invites,
+                name => new Invite { Name = name }));
             InviteTapped = new Command<Invite>(OnInviteSelected);
-        }
-
-        async Task ExecuteLoadInvitesCommand()
-        {
-            // A failed call keeps the list as it was; the next refresh tries again.
-            try
-            {
-                var client = new GetInvitesService.GetInvitesServiceClient(GrpcService.channel);
-                var response = await client.GetInvitesAsync(new GetInvitesRequest { Token = TokenStore.token });
-                Invites.Clear();
-                foreach (var name in response.Invites)
-                {
-                    Invites.Add(new Invite { Name = name });
-                }
-            }
-            catch (Exception)
-            {
-            }
-            finally
-            {
-                IsBusy = false;
-            }
-        }
-
-        public void OnAppearing()
-        {
-            IsBusy = true;
         }
 
         async void OnInviteSelected(Invite invite)
