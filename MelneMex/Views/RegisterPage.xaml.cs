@@ -23,12 +23,12 @@ namespace MelneMex.Views
 
             // Emptiness is checked first, so the mismatch alert appears only once every field has
             // text.
-            if(AreEntriesFilled(username, email, password, password_conf))
+            if(IsAnyEntryEmpty(username, email, password, password_conf))
             {
                 await DisplayAlert("Nie udało się zarejestrować!", "Uzupełnij wszystkie pola.", "OK");
                 return;
             }
-            else if(ArePasswordsEqual(password, password_conf))
+            else if(ArePasswordsDifferent(password, password_conf))
             {
                 await DisplayAlert("Nie udało się zarejestrować!", "Podane hasła nie są takie same.", "OK");
                 return;
@@ -49,10 +49,9 @@ namespace MelneMex.Views
         }
 
         /// <summary>
-        /// Returns true when any field is null, empty or whitespace only, so true means the form is
-        /// incomplete.
+        /// Returns true when any field is null, empty or whitespace only.
         /// </summary>
-        private bool AreEntriesFilled(string username, string email, string password, string password_conf)
+        private bool IsAnyEntryEmpty(string username, string email, string password, string password_conf)
         {
             if(String.IsNullOrWhiteSpace(username) || String.IsNullOrWhiteSpace(email) ||
                 String.IsNullOrWhiteSpace(password) || String.IsNullOrWhiteSpace(password_conf))
@@ -64,7 +63,7 @@ namespace MelneMex.Views
         /// <summary>
         /// Returns true when the passwords differ; the comparison is ordinal and case-sensitive.
         /// </summary>
-        private bool ArePasswordsEqual(string password, string password_conf)
+        private bool ArePasswordsDifferent(string password, string password_conf)
         {
             if (password != password_conf)
             {
