@@ -24,7 +24,7 @@ namespace MelneMex.Views
             var client = new AcceptInviteService.AcceptInviteServiceClient(GrpcService.channel);
             // The sender name shown on screen is also the friend identifier sent with the stored
             // session token.
-            var response = await client.AcceptInviteAsync(new AcceptInviteRequest { Token = TokenStore.token, Friend = (BindingContext as InviteDetailViewModel).Name });
+            await client.AcceptInviteAsync(new AcceptInviteRequest { Token = TokenStore.token, Friend = (BindingContext as InviteDetailViewModel).Name });
 
             // Runs only after the service replies. If the call throws, the page stays open.
             Navigation.RemovePage(this);
@@ -33,7 +33,7 @@ namespace MelneMex.Views
         private async void OnButtonDeclineClicked(object sender, EventArgs e)
         {
             var client = new RejectInviteService.RejectInviteServiceClient(GrpcService.channel);
-            var response = await client.RejectInviteAsync(new RejectInviteRequest { Token = TokenStore.token, Friend = (BindingContext as InviteDetailViewModel).Name });
+            await client.RejectInviteAsync(new RejectInviteRequest { Token = TokenStore.token, Friend = (BindingContext as InviteDetailViewModel).Name });
 
             Navigation.RemovePage(this);
         }

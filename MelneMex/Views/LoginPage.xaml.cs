@@ -24,35 +24,32 @@ public partial class LoginPage : ContentPage
             await DisplayAlert("Nie udało się zalogować", "Podano nieprawidłowy login lub hasło", "OK");
             return;
         }
-        var resposne = await new LoginService.LoginServiceClient(GrpcService.channel).LoginAsync(new LoginRequest
+        var response = await new LoginService.LoginServiceClient(GrpcService.channel).LoginAsync(new LoginRequest
         {
             Username = username,
             Password = password
         });
 
 
-        if (resposne.Success)
+        if (response.Success)
         {
             await DisplayAlert("Zalogowano poprawnie", "Witamy " + username, "OK");
             // Response holds the token on success and the server's message on failure. The token
             // is stored before the shell is created.
-            TokenStore.Init(resposne.Response);
+            TokenStore.Init(response.Response);
         // Replacing MainPage drops this page and its navigation stack, so back navigation cannot
         // return to login.
         Application.Current.MainPage = new AppShell();
         }
         else
         {
-            await DisplayAlert("Nie zalogowano", resposne.Response, "OK");
+            await DisplayAlert("Nie zalogowano", response.Response, "OK");
         }
 
     }
 
     async void OnLoginButtonRegisterClicked(object sender, EventArgs e)
     {
-        var username = UsernameEntry.Text;
-        var password = PasswordEntry.Text;
-
         await Navigation.PushAsync(new RegisterPage());
     }
 
