@@ -4,7 +4,7 @@ using Xunit;
 
 namespace MelneMex.Tests
 {
-    // Each job of JOBS.md from the app's start, through the host stand-in against the server stand-in.
+    // Each job of the app from its start, through the host stand-in against the server stand-in.
     public class JobTests : IClassFixture<Server>
     {
         readonly Server server;
